@@ -413,7 +413,7 @@ namespace Civil_DDB_Utility
         public ContentManagement ExtractORContentFeatureSymbologies()
         {
             ContentManagement CM = new ContentManagement();
-            CM.version = "OpenRoads Designer Update 4";
+            CM.version = Helper.SchemaVersion;
 
             List<FeatureDefinition> Items = new List<FeatureDefinition>();
             List<FeatureSymbology> FDs = new List<FeatureSymbology>();

@@ -598,4 +598,330 @@ namespace Civil_DDB_Utility {
             this.sourceSpot_SpotSymbolField = new ActivePoint();
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ElmTemplates {
+        
+        private ElementTemplateCollection elementTemplatesField;
+        
+        /// <remarks/>
+        public ElementTemplateCollection ElementTemplates {
+            get {
+                return this.elementTemplatesField;
+            }
+            set {
+                this.elementTemplatesField = value;
+            }
+        }
+        
+        public ElmTemplates() {
+            this.elementTemplatesField = new ElementTemplateCollection();
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ElementTemplateCollection : System.Collections.Generic.List<ECXAttrData> {
+        
+        public void AddElementTemplate(ECXAttrData elementTemplate) {
+            this.Add(elementTemplate);
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ECXAttrData {
+        
+        private string nameField;
+        
+        private Ustn_ElementParams ustn_ElementParamsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public Ustn_ElementParams Ustn_ElementParams {
+            get {
+                return this.ustn_ElementParamsField;
+            }
+            set {
+                this.ustn_ElementParamsField = value;
+            }
+        }
+        
+        public ECXAttrData() {
+            this.ustn_ElementParamsField = new Ustn_ElementParams();
+        }
+        
+        public ECXAttrData(string name) : this() {
+            this.nameField = name;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class Ustn_ElementParams {
+        
+        private System.Collections.Generic.List<Level> levelsField;
+        
+        private System.Collections.Generic.List<Color> colorsField;
+        
+        private System.Collections.Generic.List<LineStyle> lineStylesField;
+        
+        private System.Collections.Generic.List<Weight> weightsField;
+        
+        private ElementCellNameCollection cellNamesField;
+        
+        private ElementScaleCollection scalesField;
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<Level> Levels {
+            get {
+                return this.levelsField;
+            }
+            set {
+                this.levelsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<Color> Colors {
+            get {
+                return this.colorsField;
+            }
+            set {
+                this.colorsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<LineStyle> LineStyles {
+            get {
+                return this.lineStylesField;
+            }
+            set {
+                this.lineStylesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Collections.Generic.List<Weight> Weights {
+            get {
+                return this.weightsField;
+            }
+            set {
+                this.weightsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ElementCellNameCollection CellNames {
+            get {
+                return this.cellNamesField;
+            }
+            set {
+                this.cellNamesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ElementScaleCollection Scales {
+            get {
+                return this.scalesField;
+            }
+            set {
+                this.scalesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class Level {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class Color {
+        
+        private string colorNameField;
+        
+        private ColorDefinitionType colorTypeField;
+        
+        /// <remarks/>
+        public string ColorName {
+            get {
+                return this.colorNameField;
+            }
+            set {
+                this.colorNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ColorDefinitionType ColorType {
+            get {
+                return this.colorTypeField;
+            }
+            set {
+                this.colorTypeField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class LineStyle {
+        
+        private string styleNameField;
+        
+        /// <remarks/>
+        public string StyleName {
+            get {
+                return this.styleNameField;
+            }
+            set {
+                this.styleNameField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class Weight {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class CellName {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ElementCellNameCollection : System.Collections.Generic.List<CellName> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class Scale {
+        
+        private string valueField;
+        
+        /// <remarks/>
+        public string Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ElementScaleCollection : System.Collections.Generic.List<Scale> {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class ActivePoint {
+    }
 }

@@ -25,4 +25,14 @@ namespace ORCM {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="Bentley-ContentManagement")]
+    [System.Xml.Serialization.XmlRootAttribute("Bentley_Civil__Model_HydBaseSchema..ConduitFeatureDefaults", Namespace="Bentley-ContentManagement", IsNullable=false)]
+    public class Bentley_Civil__Model_HydBaseSchemaConduitFeatureDefaults {
+    }
 }
