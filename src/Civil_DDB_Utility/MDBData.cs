@@ -140,13 +140,13 @@ namespace Civil_DDB_Utility
 
                             //-------------------------------------------------------------------------------
 
-                            int itemPriority = (int)RowITEM["PRIORITY"];
+                            int itemPriority = RowITEM["PRIORITY"] as int? ?? 0;
                             String priority = "";
-                            // A priority of zero or below is left empty, meaning unset.
+                            // A priority that is missing, zero or below is left empty, meaning unset.
                             // Transparency and class below follow the same rule.
                             if (itemPriority > 0) priority = itemPriority.ToString();
 
-                            int Transparency = (int)RowITEM["TRANSPARENCY"];
+                            int Transparency = RowITEM["TRANSPARENCY"] as int? ?? 0;
                             String trasparency = "";
                             if (Transparency > 0) trasparency = Transparency.ToString();
 
@@ -159,16 +159,16 @@ namespace Civil_DDB_Utility
                             // exist in SMD databases, so each one is probed before it is read.
                             if (RowITEM.Table.Columns.Contains("CLASS")) // solo in SMD
                             {
-                                int classValue = (int)RowITEM["CLASS"];
+                                int classValue = RowITEM["CLASS"] as int? ?? 0;
                                 if (classValue > 0) itemClass = classValue.ToString();
                             }
 
 
                             String itemCell = "";
                             if (RowITEM.Table.Columns.Contains("CELL_NAME"))
-                                itemCell = (String)RowITEM["CELL_NAME"];
+                                itemCell = RowITEM["CELL_NAME"].ToString();
                             else if (RowITEM.Table.Columns.Contains("POINT_CELL_NAME")) //solo in SMD
-                                itemCell = (String)RowITEM["POINT_CELL_NAME"];
+                                itemCell = RowITEM["POINT_CELL_NAME"].ToString();
 
                             String cellScale = "";
                             if (RowITEM.Table.Columns.Contains("CELL_SCALE"))
@@ -180,7 +180,7 @@ namespace Civil_DDB_Utility
 
                             if (RowITEM.Table.Columns.Contains("POINT_SYMBOL_CHARACTER")) //solo in SMD
                             {
-                                itemSymbol = (String)RowITEM["POINT_SYMBOL_CHARACTER"];
+                                itemSymbol = RowITEM["POINT_SYMBOL_CHARACTER"].ToString();
                             }
 
                             //--------------------------------------------------------------------------------
@@ -213,17 +213,17 @@ namespace Civil_DDB_Utility
                                             //Read Item Data.
                                             //=============================================================
 
-                                            //Check if Linear/Point Geometry is valid - SO, solo in SMD
+                                            //Check if Linear/Point Geometry is valid - SO, solo in SMD. An item with a cell or symbol is a point item
                                             if (MDBSource == MDBSourceType.SMD)
                                             {
-                                                if (datadescription.StartsWith("POINT"))
+                                                if (itemCell != "" || itemSymbol != "")
                                                 {
                                                     if (!(bool)RowITEM["POINT_FEATURE_DEFINED"])
                                                     {
                                                         continue;
                                                     }
                                                 }
-                                                else if (datadescription.StartsWith("LINEAR"))
+                                                else
                                                 {
                                                     if (!(bool)RowITEM["LINEAR_FEATURE_DEFINED"])
                                                     {

@@ -51,7 +51,7 @@ namespace Civil_DDB_Utility.Tests
             Assert.Equal("3", items.Single(i => i.ItemName == "KERB_EDGE").Priority);
             Assert.DoesNotContain(items, i => i.ItemName == "TREE" || i.ItemName == "SIGN");
             DDBItem loose = items.Single(i => i.ItemName == "LOOSE");
-            Assert.Equal("|||2", string.Join("|", loose.LevelName, loose.ColorName, loose.LineStyleName, loose.LineWeightName));
+            Assert.Equal("|||2|||", string.Join("|", loose.LevelName, loose.ColorName, loose.LineStyleName, loose.LineWeightName, loose.CellName, loose.Priority, loose.Trasparency));
             Assert.Equal("FENCE", items.Single(i => i.ItemName == "FENCE").LevelName);
         }
 
@@ -61,7 +61,8 @@ namespace Civil_DDB_Utility.Tests
             DDBItem[] items = Load("smd_sample.mdb", source: MDBSourceType.SMD).ItemList.ToArray();
 
             Assert.Equal("BM|1|BM_CELL|0.5|X", string.Join("|", items[0].ItemName, items[0].ElementClass, items[0].CellName, items[0].CellScale, items[0].Symbol));
-            Assert.Equal("EP||", string.Join("|", items[1].ItemName, items[1].CellName, items[1].Symbol));
+            Assert.Equal("EP|||", string.Join("|", items[1].ItemName, items[1].ElementClass, items[1].CellName, items[1].Symbol));
+            Assert.Equal(2, items.Length);
         }
 
         [Fact]
