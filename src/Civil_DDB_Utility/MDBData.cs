@@ -415,29 +415,25 @@ namespace Civil_DDB_Utility
             ContentManagement CM = new ContentManagement();
             CM.version = Helper.SchemaVersion;
 
-            List<FeatureDefinition> Items = new List<FeatureDefinition>();
-            List<FeatureSymbology> FDs = new List<FeatureSymbology>();
+            List<FeatureSymbology> FSlist = new List<FeatureSymbology>();
 
             // ADD alla list:
             foreach (DDBItem itemCurr in ItemList)
             {
-                FeatureSymbology FDCurr = new FeatureSymbology();
-                List<FeatureRef> featureRefs = new List<FeatureRef>();
+                FeatureSymbology FSCurr = CreateFeatureSymbology(itemCurr, MapType.Point);
+                if (FSCurr != null) { FSlist.Add(FSCurr); }
 
-                FDCurr = CreateFeatureSymbology(itemCurr, MapType.Point);
-                if (FDCurr != null) { FDs.Add(FDCurr); }
+                FSCurr = CreateFeatureSymbology(itemCurr, MapType.Linear);
+                if (FSCurr != null) { FSlist.Add(FSCurr); }
 
-                FDCurr = CreateFeatureSymbology(itemCurr, MapType.Linear);
-                if (FDCurr != null) { FDs.Add(FDCurr); }
-
-                FDCurr = CreateFeatureSymbology(itemCurr, MapType.Profile);
-                if (FDCurr != null) { FDs.Add(FDCurr); }
+                FSCurr = CreateFeatureSymbology(itemCurr, MapType.Profile);
+                if (FSCurr != null) { FSlist.Add(FSCurr); }
             }
 
-            FeatureSymbologies FDss = new FeatureSymbologies();
-            FDss.FeatureSymbology = FDs.ToArray();
+            FeatureSymbologies FSs = new FeatureSymbologies();
+            FSs.FeatureSymbology = FSlist.ToArray();
 
-            CM.Item = FDss;
+            CM.Item = FSs;
 
             return CM;
         }
@@ -456,10 +452,10 @@ namespace Civil_DDB_Utility
 
             List<FeatureRef> features = new List<FeatureRef>();
 
-            FeatureSymbology FD = new FeatureSymbology();
+            FeatureSymbology FS = new FeatureSymbology();
 
-            FD.name = DDBItemSource.ItemName;
-            FD.featurePath = DDBItemSource.ItemPath;
+            FS.name = DDBItemSource.ItemName;
+            FS.featurePath = DDBItemSource.ItemPath;
 
             // Must equal the name given in ElementTemplateFromDDBItem, or the reference points at
             // no template.
@@ -470,41 +466,41 @@ namespace Civil_DDB_Utility
                 features.Add(Helper.CreateElementTemplateRef(ETRefFullName, ContentType.Element, FeatureType.Element, ETType.Normal));
                 PointFeatureSymbology p = new PointFeatureSymbology();
                 p.ElementTemplateRef = features.ToArray();
-                FD.Item = p;
+                FS.Item = p;
             }
-            else if (FSMapType == MapType.PointSymbol && !String.IsNullOrEmpty(DDBItemSource.Symbol) && !String.IsNullOrEmpty(FD.name))
+            else if (FSMapType == MapType.PointSymbol && !String.IsNullOrEmpty(DDBItemSource.Symbol) && !String.IsNullOrEmpty(FS.name))
             {
                 // The "_Symbols" suffix keeps this name apart from the plain point symbology of
                 // the same item. The lookup below accepts either name.
-                FD.name += "_Symbols";
+                FS.name += "_Symbols";
                 features.Add(Helper.CreateElementTemplateRef(ETRefFullName, ContentType.Element, FeatureType.Element, ETType.Normal));
                 PointFeatureSymbology p = new PointFeatureSymbology();
                 p.ElementTemplateRef = features.ToArray();
-                FD.Item = p;
+                FS.Item = p;
             }
             else if (FSMapType == MapType.Linear)
             {
                 features.Add(Helper.CreateElementTemplateRef(ETRefFullName, ContentType.Element, FeatureType.Element, ETType.Normal));
                 LinearFeatureSymbology l = new LinearFeatureSymbology();
                 l.ElementTemplateRef = features.ToArray();
-                FD.Item = l;
+                FS.Item = l;
             }
             else if (FSMapType == MapType.Profile)
             {
                 features.Add(Helper.CreateElementTemplateRef(ETRefFullName, ContentType.Element, FeatureType.Element, ETType.Normal));
                 ProfileFeatureSymbology l = new ProfileFeatureSymbology();
                 l.ElementTemplateRef = features.ToArray();
-                FD.Item = l;
+                FS.Item = l;
             }
             else if (FSMapType == MapType.Surface)
             {
                 features.Add(Helper.CreateElementTemplateRef(ETRefFullName, ContentType.Element, FeatureType.Element, ETType.Normal));
                 SurfaceFeatureSymbology l = new SurfaceFeatureSymbology();
                 l.ElementTemplateRef = features.ToArray();
-                FD.Item = l;
+                FS.Item = l;
             }
 
-            return FD;
+            return FS;
         }
 
         /// <summary>
