@@ -343,9 +343,6 @@ namespace Civil_DDB_Utility
                     {
                         ElementTemplatesData.ElmTemplates.ElementTemplates.AddElementTemplate(curr);
                     }
-                    else
-                    {
-                    }
 
                 }
                 catch (Exception ex)
@@ -512,7 +509,7 @@ namespace Civil_DDB_Utility
             ContentManagement CM = new ContentManagement();
 
             List<FeatureDefinition> FDlist = new List<FeatureDefinition>();
-            FeatureDefinition FD = new FeatureDefinition();
+            FeatureDefinition FD;
 
             // ADD alla list:
             foreach (DDBItem itemCurr in ItemList)
